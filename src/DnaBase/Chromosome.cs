@@ -1,0 +1,30 @@
+namespace DnaBase {
+	using System.Collections.Generic;
+	using System.Diagnostics;
+
+	/// <summary>
+	/// Order is readonly and serves as the registry key, so it cannot change after the chromosome
+	/// is registered.
+	/// </summary>
+	public class Chromosome {
+		/// <summary>
+		/// Gets the segments.
+		/// </summary>
+		/// <value>The genes.</value>
+		public System.Collections.Generic.IEnumerable<DnaBase.Gene> Genes { get { return this.genes; } }
+		/// <summary>
+		/// Hidden from the debugger because the Order property shows the same value.
+		/// </summary>
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private readonly int order;
+		/// <summary>
+		/// Gets the chromosome order.
+		/// </summary>
+		/// <value>The chromosome order,</value>
+		public int Order { get { return this.order; } }
+		/// <summary>
+		/// Genes returns this list itself, so a caller can cast it back and change it.
+		/// </summary>
+		private System.Collections.Generic.List<Gene> genes;
+	}
+}
