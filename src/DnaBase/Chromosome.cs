@@ -23,6 +23,12 @@ namespace DnaBase {
 		/// <value>The chromosome order,</value>
 		public int Order { get { return this.order; } }
 		/// <summary>
+		/// Initializes a new instance of the DnaBase.Chromosome class.
+		/// </summary>
+		/// <param name="order">The chromosome order.</param>
+		/// <param name="genes">The segments, kept as the list itself.</param>
+		public Chromosome(int order, System.Collections.Generic.List<Gene> genes) { this.order = order; this.genes = genes; }
+		/// <summary>
 		/// Genes returns this list itself, so a caller can cast it back and change it.
 		/// </summary>
 		private System.Collections.Generic.List<Gene> genes;

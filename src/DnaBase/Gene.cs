@@ -22,6 +22,13 @@ namespace DnaBase {
 		/// <value>The chromosome that contains this segment.</value>
 		public string ChromosomeId { get { return this.chromosomeId; } }
 		/// <summary>
+		/// Initializes a new instance of the DnaBase.Gene class.
+		/// </summary>
+		/// <param name="chromosomeId">The chromosome that contains this segment.</param>
+		/// <param name="start">The segment start coordinate in the chromosome.</param>
+		/// <param name="type">The type of the segment.</param>
+		public Gene(string chromosomeId, int start, GeneVariant type) { this.chromosomeId = chromosomeId; this.start = start; this.type = type; }
+		/// <summary>
 		/// All three fields are readonly, so a gene keeps its position and type for its whole life.
 		/// </summary>
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
