@@ -1,12 +1,16 @@
 namespace DnaImageRendering {
 	/// <summary>
-	/// Instance returns holder.Owner, which stays null until code in this assembly sets it.
+	/// Instance returns holder.Owner, which the static constructor sets once.
 	/// </summary>
 	public class RenderingHelper {
 		/// <summary>
 		/// Gets the singleton instance.
 		/// </summary>
 		public static RenderingHelper Instance { get { return holder.Owner; } }
+		/// <summary>
+		/// Sets the one shared helper when the type is initialised.
+		/// </summary>
+		static RenderingHelper() { holder.Owner = new RenderingHelper(); }
 
 		private readonly RenderingService service;
 		private int valueX;

@@ -1,6 +1,7 @@
 namespace DnaImageRendering {
 	using System;
 	using System.Diagnostics;
+	using System.Linq;
 	using DnaBase;
 
 	public sealed partial class RenderingService {
@@ -16,6 +17,14 @@ namespace DnaImageRendering {
 		/// <param name="end">The end of the region to draw.</param>
 		/// <param name="renderer">The rendering device to use.</param>
 		public void Draw(int start, int end, RenderElement renderer) { if (renderer == null) { throw new System.ArgumentNullException("renderer"); } renderer.Result = CreateRequest(start, end, renderer).ToOutput(); }
+		/// <summary>
+		/// Creates the request to draw the given region of the registry: 800 pixels wide and 20
+		/// pixels high for each chromosome.
+		/// </summary>
+		/// <param name="start">The start of the region to draw.</param>
+		/// <param name="end">The end of the region to draw.</param>
+		/// <param name="renderer">The rendering device to use.</param>
+		private RenderRequest CreateRequest(int start, int end, RenderElement renderer) { return new RenderRequest(start, end - start, 800, 20 * this.registry.Index.Values.Count(), this.registry, renderer); }
 		/// <summary>
 		/// Gets the sources of the supported rendering devices.
 		/// </summary>
