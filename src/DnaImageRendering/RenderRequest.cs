@@ -10,8 +10,8 @@ namespace DnaImageRendering {
 		private int length;
 		private int width;
 		private int height;
-		private object data;
-		private object state;
+		private object registry;
+		private object renderer;
 		/// <summary>
 		/// Initializes a new instance of the DnaImageRendering.RenderRequest class.
 		/// </summary>
@@ -19,9 +19,9 @@ namespace DnaImageRendering {
 		/// <param name="length">The length of the region to draw.</param>
 		/// <param name="width">The surface width in pixels.</param>
 		/// <param name="height">The surface height in pixels.</param>
-		/// <param name="data">The chromosome registry to draw.</param>
-		/// <param name="state">The renderer to draw with.</param>
-		internal RenderRequest(int offset, int length, int width, int height, object data, object state) { this.offset = offset; this.length = length; this.width = width; this.height = height; this.data = data; this.state = state; }
+		/// <param name="registry">The chromosome registry to draw.</param>
+		/// <param name="renderer">The renderer to draw with.</param>
+		internal RenderRequest(int offset, int length, int width, int height, object registry, object renderer) { this.offset = offset; this.length = length; this.width = width; this.height = height; this.registry = registry; this.renderer = renderer; }
 		/// <summary>
 		/// Gets the start of the region to draw.
 		/// </summary>
@@ -39,9 +39,9 @@ namespace DnaImageRendering {
 		/// </summary>
 		public int Height { get { return this.height; } }
 		/// <summary>
-		/// Has the renderer held in state draw the registry held in data.
+		/// Has the renderer draw the registry.
 		/// </summary>
 		/// <returns>The renderer's output.</returns>
-		internal RenderOutput ToOutput() { RendererBase renderer = (RendererBase)this.state; renderer.Render(this, (ChromosomeRegistry)this.data); return renderer.Output; }
+		internal RenderOutput ToOutput() { RendererBase renderer = (RendererBase)this.renderer; renderer.Render(this, (ChromosomeRegistry)this.registry); return renderer.Output; }
 	}
 }
