@@ -20,13 +20,13 @@ namespace DnaBase {
 			while ((line = reader.ReadLine()) != null) {
 				string[] fields = line.Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
 				if (fields.Length == 0) { continue; }
-				List<Gene> chromosome;
-				if (!genes.TryGetValue(fields[0], out chromosome)) {
-					chromosome = new List<Gene>();
-					genes.Add(fields[0], chromosome);
-					registry.Register(new Chromosome(genes.Count, chromosome));
+				List<Gene> chromosomeGenes;
+				if (!genes.TryGetValue(fields[0], out chromosomeGenes)) {
+					chromosomeGenes = new List<Gene>();
+					genes.Add(fields[0], chromosomeGenes);
+					registry.Register(new Chromosome(genes.Count, chromosomeGenes));
 				}
-				chromosome.Add(new Gene(fields[0], int.Parse(fields[1]), (GeneVariant)int.Parse(fields[2])));
+				chromosomeGenes.Add(new Gene(fields[0], int.Parse(fields[1]), (GeneVariant)int.Parse(fields[2])));
 			}
 			return registry;
 		}
