@@ -20,7 +20,7 @@ namespace DnaBase {
 		/// <summary>
 		/// Gets the chromosome order.
 		/// </summary>
-		/// <value>The chromosome order,</value>
+		/// <value>The chromosome order.</value>
 		public int Order { get { return this.order; } }
 		/// <summary>
 		/// Initializes a new instance of the DnaBase.Chromosome class.

@@ -3,7 +3,7 @@ namespace DnaBase {
 	using System.Collections.Generic;
 	using System.Diagnostics;
 
-	/// <summary>A gnome (many virtual chromosomes)</summary>
+	/// <summary>A genome (many virtual chromosomes)</summary>
 	public class ChromosomeRegistry {
 		/// <summary>
 		/// Gets the chromosomes.
